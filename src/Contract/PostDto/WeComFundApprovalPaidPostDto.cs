@@ -1,0 +1,35 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace JALNOREL.Finance.Contract.PostDto
+{
+    /// <summary>
+    /// 设置已打款
+    /// </summary>
+    public class WeComFundApprovalPaidPostDto : FinanceAccountDetailDto
+    {
+        /// <summary>
+        /// 费用审批Id
+        /// </summary> 
+        /// <example>1</example> 
+        public int FundApprovalId { get; set; }
+
+        /// <summary>
+        /// 操作人
+        /// </summary> 
+        [Required(ErrorMessage = "操作人不能为空")]
+        public string OpUser { get; set; }
+
+        /// <summary>
+        /// 操作日期
+        /// </summary>
+        /// <example>yyyy-MM-dd</example>
+        public DateTime OpTime { get; set; }
+
+        /// <summary>
+        /// 备注
+        /// </summary>
+        /// <example>备注信息X9999</example>
+        public string OpRemark { get; set; }
+    }
+}
