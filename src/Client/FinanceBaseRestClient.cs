@@ -1,5 +1,4 @@
 using JALNOREL.Utility.Security;
-using JALNOREL.Utility.Serialization;
 using Spring.Http.Client;
 using Spring.Http.Client.Interceptor;
 using Spring.Http.Converters;

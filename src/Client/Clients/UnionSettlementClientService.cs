@@ -2,10 +2,7 @@ using Microsoft.AspNetCore.Mvc;
 using JALNOREL.Finance.Contract;
 using JALNOREL.Finance.Contract.PostDto;
 using JALNOREL.Finance.Contract.QueryDto;
-using JALNOREL.Finance.Contract.ResultDto.OutDto;
-using JALNOREL.Finance.Contract.ResultDto.OutDto.CalculateByUnionSetPriceDto;
 using JALNOREL.Utility.Domain;
-using JALNOREL.Utility.Http;
 
 namespace JALNOREL.Finance.Client.Clients
 {

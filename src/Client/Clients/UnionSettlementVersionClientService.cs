@@ -1,7 +1,6 @@
 using JALNOREL.Finance.Contract;
 using JALNOREL.Finance.Contract.PostDto;
 using JALNOREL.Utility.Domain;
-using JALNOREL.Utility.Http;
 
 namespace JALNOREL.Finance.Client.Clients
 {

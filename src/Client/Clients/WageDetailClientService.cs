@@ -2,7 +2,6 @@ using JALNOREL.Finance.Contract;
 using JALNOREL.Finance.Contract.PostDto;
 using JALNOREL.Finance.Contract.QueryDto;
 using JALNOREL.Utility.Domain;
-using JALNOREL.Utility.Http;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Spring.Http.Converters;

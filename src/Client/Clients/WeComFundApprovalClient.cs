@@ -2,7 +2,6 @@ using JALNOREL.Finance.Contract;
 using JALNOREL.Finance.Contract.PostDto;
 using JALNOREL.Finance.Contract.QueryDto;
 using JALNOREL.Utility.Domain;
-using JALNOREL.Utility.Http;
 
 namespace JALNOREL.Finance.Client.Clients
 {

@@ -1,0 +1,31 @@
+using System;
+using JALNOREL.Utility.Domain;
+
+namespace JALNOREL.Finance.Contract.QueryDto
+{
+    /// <summary>
+    /// 摊销月设置查询条件
+    /// </summary>
+    public class FinanceApportionMonthlySettingSearchDto
+    {
+        /// <summary>
+        /// Page number and page size for the result list.
+        /// </summary>
+        public PagingInfoDto PagingInfo { get; set; }
+
+        /// <summary>
+        /// Sort field for the results. When null, the query's default order applies.
+        /// </summary>
+        public OrderFieldDto? OrderField { get; set; }
+
+        /// <summary>
+        /// 搜索关键词
+        /// </summary>
+        public string? Keyword { get; set; }
+
+        /// <summary>
+        /// 月度
+        /// </summary>
+        public DateTime? Monthly { get; set; }
+    }
+}

@@ -1,0 +1,30 @@
+using JALNOREL.Utility.Domain;
+
+namespace JALNOREL.Finance.Contract.QueryDto
+{
+    /// <summary>
+    /// 企业微信费用审批单查询条件
+    /// </summary>
+    public class WeComFundApprovalSearchDto
+    {
+        /// <summary>
+        /// Page number and page size for the result list.
+        /// </summary>
+        public PagingInfoDto PagingInfo { get; set; }
+
+        /// <summary>
+        /// Sort field for the results. When null, the query's default order applies.
+        /// </summary>
+        public OrderFieldDto? OrderField { get; set; }
+
+        /// <summary>
+        /// 搜索关键词
+        /// </summary>
+        public string? Keyword { get; set; }
+
+        /// <summary>
+        /// 审核状态
+        /// </summary>
+        public OaApprovalStatusDto? ApprovalStatus { get; set; }
+    }
+}
