@@ -2,10 +2,6 @@ using System.Reflection;
 
 using DotNetCore.CAP;
 
-using JALNOREL.Finance.Client;
-using JALNOREL.Finance.Client.Clients;
-using JALNOREL.Finance.Contract.PostDto;
-
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 
@@ -26,12 +22,7 @@ public class RegistrationTests
     [Fact]
     public void AddFinanceClient_ResolvesEveryClientWithItsHttpClientAndKey()
     {
-        IConfiguration config = new ConfigurationBuilder().AddInMemoryCollection(new Dictionary<string, string>
-        {
-            ["ProjectSetting:FinanceAPIURL"] = "http://127.0.0.1:5080",
-            ["ProjectSetting:APIAuthKey"] = "key",
-        }).Build();
-        using ServiceProvider provider = new ServiceCollection().AddFinanceClient(config).BuildServiceProvider();
+        using ServiceProvider provider = ServiceFixture.Provider("http://127.0.0.1:5080", "key");
         Type[] clients = typeof(FinanceBaseRestClient).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(FinanceBaseRestClient))).ToArray();
 
         Assert.Equal(31, clients.Length);
