@@ -3,8 +3,7 @@ using System.ComponentModel;
 namespace JALNOREL.Finance.Contract;
 
 /// <summary>
-/// UnoinOrder is described as 分盟订单, and WeShopLive shares the 传统电商 description with ECOrder, so
-/// these labels cannot be told apart.
+/// UnoinOrder is described as 分盟订单.
 /// </summary>
 public enum FinanceApportionDepartmentLinkTypeDto
 {
@@ -29,7 +28,7 @@ public enum FinanceApportionDepartmentLinkTypeDto
     /// <summary>
     /// 慧店直播
     /// </summary>
-    [Description("传统电商")]
+    [Description("慧店直播")]
     WeShopLive = 3,
 
     /// <summary>
