@@ -1,6 +1,7 @@
 using System.Net.Http.Headers;
 using System.Net.Http.Json;
-using System.Text;
+
+using JALNOREL.Utility.Security;
 
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.Configuration;
@@ -46,7 +47,7 @@ public sealed class ServiceFixture : IDisposable
     public void Seed(string controller, object row)
     {
         using HttpClient http = new HttpClient();
-        http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Basic", Convert.ToBase64String(Encoding.UTF8.GetBytes(Key)));
+        http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Basic", Encrypt.Base64Encrypt(Key));
         http.PostAsJsonAsync(Address + "/" + controller + "/Add", row).GetAwaiter().GetResult().EnsureSuccessStatusCode();
     }
 
