@@ -67,12 +67,12 @@ public abstract class FinanceBaseRestClient
 
         // Blank parts are skipped, so with ComponentName "fin", Version "v1", no prefix,
         // Controller "FinanceAccount" and action "Get" the path is "fin/v1/FinanceAccount/Get".
-        List<string> w = new List<string>();
-        if (!string.IsNullOrWhiteSpace(ComponentName)) { w.Add(ComponentName); }
-        if (!string.IsNullOrWhiteSpace(Version)) { w.Add(Version); }
-        if (!string.IsNullOrWhiteSpace(ControllerPrix)) { w.Add(ControllerPrix); }
-        w.Add(Controller);
-        if (!string.IsNullOrWhiteSpace(action)) w.Add(action);
-        return string.Join("/", w);
+        List<string> segments = new List<string>();
+        if (!string.IsNullOrWhiteSpace(ComponentName)) { segments.Add(ComponentName); }
+        if (!string.IsNullOrWhiteSpace(Version)) { segments.Add(Version); }
+        if (!string.IsNullOrWhiteSpace(ControllerPrix)) { segments.Add(ControllerPrix); }
+        segments.Add(Controller);
+        if (!string.IsNullOrWhiteSpace(action)) segments.Add(action);
+        return string.Join("/", segments);
     }
 }

@@ -43,7 +43,7 @@ public static class FinanceRestClientExtensions
             {
                 // Scoped, so each scope builds a new client with its own RestTemplate; state set
                 // by Method stays within that scope.
-                services.AddScoped(client, provier =>
+                services.AddScoped(client, provider =>
                 {
                     object restClient = Activator.CreateInstance(client);
                     Type type = restClient.GetType();
