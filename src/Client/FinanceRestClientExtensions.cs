@@ -46,12 +46,11 @@ public static class FinanceRestClientExtensions
                 services.AddScoped(client, provider =>
                 {
                     object restClient = Activator.CreateInstance(client);
-                    Type type = restClient.GetType();
                     // Properties are set by name through reflection, so renaming HttpClient or
                     // APIAuthKey in the base class silently leaves them unset.
-                    type.GetProperty("HttpClient")?.SetValue(restClient, new RestTemplate(baseAddress)
+                    client.GetProperty("HttpClient")?.SetValue(restClient, new RestTemplate(baseAddress)
                     { MessageConverters = new List<IHttpMessageConverter> { new NJsonHttpMessageConverter() } });
-                    type.GetProperty("APIAuthKey")?.SetValue(restClient, apiAuthKey);
+                    client.GetProperty("APIAuthKey")?.SetValue(restClient, apiAuthKey);
                     return restClient;
                 });
             }

@@ -25,8 +25,7 @@ namespace JALNOREL.Finance.Client.Clients
         /// </summary>
         public EntityDto Create(FinanceOrderReportByCompanyAddPostDto pars)
         {
-            EntityDto rs = HttpClient.PostForObject<EntityDto>(Method("Create"), pars);
-            return rs;
+            return HttpClient.PostForObject<EntityDto>(Method("Create"), pars);
         }
 
         /// <summary>

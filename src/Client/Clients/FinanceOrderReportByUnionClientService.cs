@@ -22,8 +22,7 @@ namespace JALNOREL.Finance.Client.Clients
         {
             // The server's EntityDto is returned unchanged, so callers must check it for failure
             // themselves. No exception is raised for a business-level error.
-            EntityDto rs = HttpClient.PostForObject<EntityDto>(Method("Create"), pars);
-            return rs;
+            return HttpClient.PostForObject<EntityDto>(Method("Create"), pars);
         }
 
         /// <summary>

@@ -21,8 +21,7 @@ namespace JALNOREL.Finance.Client.Clients
         {
             // Returns the server's EntityDto as is. Success or failure has to be read from that
             // object.
-            EntityDto rs = HttpClient.PostForObject<EntityDto>(Method("Create"), pars);
-            return rs;
+            return HttpClient.PostForObject<EntityDto>(Method("Create"), pars);
         }
 
         /// <summary>
