@@ -3,6 +3,7 @@ namespace JALNOREL.Finance.Client.Clients;
 using DotNetCore.CAP;
 
 using JALNOREL.Finance.Contract;
+using JALNOREL.Finance.Utility;
 using JALNOREL.Utility.Domain;
 
 using System.ComponentModel.DataAnnotations;
@@ -99,6 +100,6 @@ public class FinanceAccountDetailClientService : FinanceBaseRestClient
 
         // Consumers subscribe to this topic name; changing it stops delivery to existing
         // subscribers.
-        capPublisher.Publish("JALNOREL.Finance.FinanceAccountDetail", pars);
+        capPublisher.Publish(MCConst.CapQueueName_FinanceAccountDetail, pars);
     }
 }
