@@ -141,7 +141,7 @@ namespace JALNOREL.Finance.Contract
         /// <summary>
         /// 审批时间
         /// </summary>
-        public Nullable<DateTime> ApprovalTime { get; set; } = new Nullable<DateTime>(new DateTime(1900, 01, 01));
+        public Nullable<DateTime> ApprovalTime { get; set; } = new DateTime(1900, 01, 01);
 
         /// <summary>
         /// 审批备注

@@ -29,9 +29,8 @@ namespace JALNOREL.Finance.Client.Clients
 
         public ResultTDto<WeComTransferDto> Get(int id)
         {
-            // The doubled braces make "{id}" a Spring.Rest URI template variable, which the id
-            // argument fills in.
-            return HttpClient.GetForObject<ResultTDto<WeComTransferDto>>(Method($"Get?id={{id}}"), id);
+            // The id argument fills the {id} placeholder.
+            return HttpClient.GetForObject<ResultTDto<WeComTransferDto>>(Method("Get?id={id}"), id);
         }
     }
 }
