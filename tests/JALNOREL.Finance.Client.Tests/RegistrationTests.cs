@@ -51,7 +51,7 @@ public class RegistrationTests
         Exception error = Assert.Throws<Exception>(() => FinanceAccountDetailClientService.Add(publisher, new FinanceAccountDetailPostDto { Note = new string('x', 341) }));
 
         Assert.Equal("Note:摘要长度不能超过340;Guid:Guid不能为空", error.Message);
-        Assert.Empty(((RecordingPublisher)(object)publisher).Calls);
+        Assert.Empty(((RecordingPublisher)publisher).Calls);
     }
 
     [Fact]
@@ -62,7 +62,7 @@ public class RegistrationTests
 
         FinanceAccountDetailClientService.Add(publisher, pars);
 
-        object[] call = Assert.Single(((RecordingPublisher)(object)publisher).Calls);
+        object[] call = Assert.Single(((RecordingPublisher)publisher).Calls);
         Assert.Equal("JALNOREL.Finance.FinanceAccountDetail", call[0]);
         Assert.Same(pars, call[1]);
     }
